@@ -1,0 +1,5 @@
+// The game's controller.
+using UnityEngine;
+
+public class ControllerScriptCS : MonoBehaviour {
+}

@@ -1,0 +1,10 @@
+// Shows the game-over menu.
+using UnityEngine;
+
+public class MenuScriptCS : MonoBehaviour {
+    public GameObject gameOverMenu;
+
+    public void displayGameOverMenu () {
+        gameOverMenu.SetActive (true);
+    }
+}
