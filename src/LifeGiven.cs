@@ -41,6 +41,7 @@ public class LifeGiven : MonoBehaviour {
 
     public void OnEnable() {
         endTimer = 6f;
+        showCanvas = true;
     }
 
     public void OnDisable() {
